@@ -186,6 +186,18 @@ namespace Obritia.My {
                 this["pic_no"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/circulars/Verson.txt")]
+        public string upd_url {
+            get {
+                return ((string)(this["upd_url"]));
+            }
+            set {
+                this["upd_url"] = value;
+            }
+        }
     }
 }
 

@@ -820,12 +820,14 @@ namespace Obritia.Obritia
 			this.rdoFloat.Size = new System.Drawing.Size(0, 16);
 			this.rdoFloat.TabIndex = 9;
 			this.rdoFloat.Text = "Float";
+			this.rdoFloat.CheckedChanged += new System.EventHandler(this.rdo_CheckedChanged);
 			this.rdoTop.Anchor = System.Windows.Forms.AnchorStyles.Right | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Top);
 			this.rdoTop.Location = new System.Drawing.Point(6, 20);
 			this.rdoTop.Name = "rdoTop";
 			this.rdoTop.Size = new System.Drawing.Size(0, 16);
 			this.rdoTop.TabIndex = 5;
 			this.rdoTop.Text = "Top";
+			this.rdoTop.CheckedChanged += new System.EventHandler(this.rdo_CheckedChanged);
 			this.rdoRight.Anchor = System.Windows.Forms.AnchorStyles.Right | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Top);
 			this.rdoRight.Checked = true;
 			this.rdoRight.Location = new System.Drawing.Point(6, 86);
@@ -834,18 +836,21 @@ namespace Obritia.Obritia
 			this.rdoRight.TabIndex = 8;
 			this.rdoRight.TabStop = true;
 			this.rdoRight.Text = "Right";
+			this.rdoRight.CheckedChanged += new System.EventHandler(this.rdo_CheckedChanged);
 			this.rdoBottom.Anchor = System.Windows.Forms.AnchorStyles.Right | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Top);
 			this.rdoBottom.Location = new System.Drawing.Point(6, 42);
 			this.rdoBottom.Name = "rdoBottom";
 			this.rdoBottom.Size = new System.Drawing.Size(0, 16);
 			this.rdoBottom.TabIndex = 6;
 			this.rdoBottom.Text = "Bottom";
+			this.rdoBottom.CheckedChanged += new System.EventHandler(this.rdo_CheckedChanged);
 			this.rdoLeft.Anchor = System.Windows.Forms.AnchorStyles.Right | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Top);
 			this.rdoLeft.Location = new System.Drawing.Point(6, 64);
 			this.rdoLeft.Name = "rdoLeft";
 			this.rdoLeft.Size = new System.Drawing.Size(0, 16);
 			this.rdoLeft.TabIndex = 7;
 			this.rdoLeft.Text = "Left";
+			this.rdoLeft.CheckedChanged += new System.EventHandler(this.rdo_CheckedChanged);
 			this.Button1.BackColor = System.Drawing.Color.DarkOrange;
 			this.Button1.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.Button1.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -1151,14 +1156,14 @@ namespace Obritia.Obritia
 		/// STA is required by Windows Forms and by the clipboard call in chk_buffer.
 		/// </summary>
 		[STAThread]
-		private static void Main()
+		private static void Main(string[] args)
 		{
-			Application.Run(new frmMain());
+			My.MyProject.Application.Run(args);
 		}
 
 		/// <summary>
 		/// Reads a version string from the update server and tells the user if it sorts after this
-		/// build's ProductVersion. The values are compared as plain text, not as numbers. Any
+		/// build's ProductVersion. The values are compared as versions (System.Version). Any
 		/// network or parse failure is swallowed with no message.
 		/// </summary>
 		public void checkupdates()
@@ -1166,11 +1171,11 @@ namespace Obritia.Obritia
 			try
 			{
 				string currentVersion = System.Windows.Forms.Application.ProductVersion;
-				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create("https://updates.example/circulars/Verson.txt");
+				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.upd_url);
 				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 				StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream());
 				string latestVersion = global::Microsoft.VisualBasic.Strings.Trim(streamReader.ReadToEnd());
-				if (Operators.CompareString(latestVersion, currentVersion, false) > 0)
+				if (new System.Version(latestVersion) > new System.Version(currentVersion))
 				{
 					Interaction.MsgBox("New Version : " + latestVersion + "Available for Download ", MsgBoxStyle.OkOnly, null);
 				}
@@ -1215,6 +1220,7 @@ namespace Obritia.Obritia
 			this.KeyboardHook.KeyDown += new System.EventHandler<InputHelper.EventArgs.KeyboardHookEventArgs>(this.KeyboardHook_KeyDown);
 			this.KeyboardHook.KeyUp += new System.EventHandler<InputHelper.EventArgs.KeyboardHookEventArgs>(this.KeyboardHook_KeyUp);
 			this.load_picture();
+			this.checkupdates();
 		}
 
 		/// <summary>
@@ -1932,7 +1938,7 @@ namespace Obritia.Obritia
 										{
 											e.Block = true;
 											System.Windows.Forms.SendKeys.SendWait("Ð");
-											this.actual = "Đ";
+											this.actual = "Ð";
 											break;
 										}
 									case System.Windows.Forms.Keys.K:
