@@ -1162,8 +1162,8 @@ namespace Obritia.Obritia
 		}
 
 		/// <summary>
-		/// Reads a version string from the update server and tells the user if it sorts after this
-		/// build's ProductVersion. The values are compared as versions (System.Version). Any
+		/// Reads a version string from the update server and tells the user if it is newer than
+		/// this build's ProductVersion. The values are compared as versions (System.Version). Any
 		/// network or parse failure is swallowed with no message.
 		/// </summary>
 		public void checkupdates()

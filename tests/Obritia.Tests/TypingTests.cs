@@ -48,7 +48,7 @@ namespace Obritia.Tests
 		}
 
 		[Fact]
-		public void Phonetic_blocks_and_records_keys_but_lets_Ctrl_through_and_does_nothing_when_off()
+		public void Phonetic_blocks_and_records_keys_but_lets_Ctrl_and_Alt_through_and_does_nothing_when_off()
 		{
 			using (Bar bar = new Bar())
 			{
@@ -60,6 +60,7 @@ namespace Obritia.Tests
 				Assert.True(bar.Press(Keys.B, Keys.ShiftKey));
 				Assert.Equal("Ĳğ", bar.Form.tb_buffer.Text);
 				Assert.False(bar.Press(Keys.C, Keys.ControlKey));
+				Assert.False(bar.Press(Keys.C, Keys.Menu));
 				Assert.Equal("Ĳğ", bar.Form.tb_buffer.Text);
 			}
 		}
