@@ -20,9 +20,10 @@ namespace ShellLib
 		private AppBarEdges _edge = AppBarEdges.Float;
 
 		/// <summary>
-		/// Left or Right: a strip of the form's width and the working area's full height at that
-		/// side. Top or Bottom: a strip of the full width and the form's height. Float leaves the
-		/// form where it is.
+		/// Left or Right: a strip of the working area's full height at that side. Top or Bottom: a
+		/// strip of the full width. The bar keeps its thickness from edge to edge: its width while
+		/// at a side, its height while at the top or bottom; a floating form's width serves Left and
+		/// Right, its height Top and Bottom. Float leaves the form where it is.
 		/// </summary>
 		public AppBarEdges Edge
 		{
@@ -32,21 +33,25 @@ namespace ShellLib
 			}
 			set
 			{
+				bool side = _edge == AppBarEdges.Left || _edge == AppBarEdges.Right;
+				bool strip = _edge == AppBarEdges.Top || _edge == AppBarEdges.Bottom;
+				int width = strip ? this.Height : this.Width;
+				int height = side ? this.Width : this.Height;
 				_edge = value;
 				Rectangle area = Screen.PrimaryScreen.WorkingArea;
 				switch (value)
 				{
 					case AppBarEdges.Left:
-						this.Bounds = new Rectangle(area.Left, area.Top, this.Width, area.Height);
+						this.Bounds = new Rectangle(area.Left, area.Top, width, area.Height);
 						break;
 					case AppBarEdges.Right:
-						this.Bounds = new Rectangle(area.Right - this.Width, area.Top, this.Width, area.Height);
+						this.Bounds = new Rectangle(area.Right - width, area.Top, width, area.Height);
 						break;
 					case AppBarEdges.Top:
-						this.Bounds = new Rectangle(area.Left, area.Top, area.Width, this.Height);
+						this.Bounds = new Rectangle(area.Left, area.Top, area.Width, height);
 						break;
 					case AppBarEdges.Bottom:
-						this.Bounds = new Rectangle(area.Left, area.Bottom - this.Height, area.Width, this.Height);
+						this.Bounds = new Rectangle(area.Left, area.Bottom - height, area.Width, height);
 						break;
 				}
 			}

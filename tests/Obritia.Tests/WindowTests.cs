@@ -72,8 +72,11 @@ namespace Obritia.Tests
 				Ui.Click(Ui.Field<RadioButton>(bar.Form, "rdoLeft"));
 				Assert.Equal(area.Left, bar.Form.Left);
 				Assert.Equal(area.Height, bar.Form.Height);
+				int width = bar.Form.Width;
+				Ui.Click(Ui.Field<RadioButton>(bar.Form, "rdoTop"));
+				Assert.Equal(new System.Drawing.Rectangle(area.Left, area.Top, area.Width, width), bar.Form.Bounds);
 				Ui.Click(Ui.Field<RadioButton>(bar.Form, "rdoRight"));
-				Assert.Equal(area.Right, bar.Form.Right);
+				Assert.Equal(new System.Drawing.Rectangle(area.Right - width, area.Top, width, area.Height), bar.Form.Bounds);
 			}
 		}
 	}
