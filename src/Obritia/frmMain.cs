@@ -1172,9 +1172,12 @@ namespace Obritia.Obritia
 			{
 				string currentVersion = System.Windows.Forms.Application.ProductVersion;
 				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(My.MySettingsProperty.Settings.upd_url);
-				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-				StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream());
-				string latestVersion = global::Microsoft.VisualBasic.Strings.Trim(streamReader.ReadToEnd());
+				string latestVersion;
+				using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+				using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream()))
+				{
+					latestVersion = global::Microsoft.VisualBasic.Strings.Trim(streamReader.ReadToEnd());
+				}
 				if (new System.Version(latestVersion) > new System.Version(currentVersion))
 				{
 					Interaction.MsgBox("New Version : " + latestVersion + "Available for Download ", MsgBoxStyle.OkOnly, null);
@@ -2158,7 +2161,7 @@ namespace Obritia.Obritia
 										}
 								}
 							}
-							else
+							else if (e.Modifiers == InputHelper.ModifierKeys.None)
 							{
 								switch (e.KeyCode)
 								{

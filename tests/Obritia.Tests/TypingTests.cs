@@ -66,13 +66,14 @@ namespace Obritia.Tests
 		}
 
 		[Fact]
-		public void Inscript_types_its_own_characters_and_records_what_it_types()
+		public void Inscript_types_its_own_characters_and_records_what_it_types_but_lets_Alt_through()
 		{
 			using (Bar bar = new Bar(scrollLock: true))
 			{
 				bar.Form.RB2.Checked = true;
 				Assert.True(bar.Press(Keys.A));
 				Assert.True(bar.Press(Keys.J, Keys.ShiftKey));
+				Assert.False(bar.Press(Keys.F, Keys.Menu));
 				Assert.Equal("ÃÐ", bar.Form.tb_buffer.Text);
 			}
 		}
