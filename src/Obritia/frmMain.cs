@@ -603,7 +603,7 @@ namespace Obritia.Obritia
 		private System.Windows.Forms.Button _Button2;
 
 		/// <summary>
-		/// Virtual-key code for Scroll Lock. The code below writes it as the literal 145.
+		/// Virtual-key code for Scroll Lock.
 		/// </summary>
 		private const int VK_SCROLL = 145;
 
@@ -638,14 +638,14 @@ namespace Obritia.Obritia
 		}
 
 		/// <summary>
-		/// Simulates one press and release of Scroll Lock. Flags 1 (extended key) and then 3
-		/// (extended key plus key-up) make a full keystroke, which flips the toggle state.
+		/// Simulates one press and release of Scroll Lock. The extended-key press and then its
+		/// key-up make a full keystroke, which flips the toggle state.
 		/// check_Scroll then updates which of p1 or pb14 is shown.
 		/// </summary>
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			frmMain.keybd_event(145, 145, 1, 0);
-			frmMain.keybd_event(145, 145, 3, 0);
+			frmMain.keybd_event(VK_SCROLL, VK_SCROLL, KEYEVENTF_EXTENDEDKEY, 0);
+			frmMain.keybd_event(VK_SCROLL, VK_SCROLL, KEYEVENTF_EXTENDEDKEY | KEYEVENTF_KEYUP, 0);
 			this.check_Scroll();
 		}
 
@@ -1205,14 +1205,14 @@ namespace Obritia.Obritia
 			this.KeyboardHook = new InputHelper.Hooks.KeyboardHook();
 			// Scroll Lock on at start (low bit 1, key up) begins in typing mode. Off begins in
 			// pass-through mode. Any other value leaves the designer visibility as it is.
-			if (frmMain.GetKeyState(145) == 1)
+			if (frmMain.GetKeyState(VK_SCROLL) == 1)
 			{
 				this.pb14.Visible = true;
 				this.p1.Visible = false;
 			}
 			else
 			{
-				if (frmMain.GetKeyState(145) == 0)
+				if (frmMain.GetKeyState(VK_SCROLL) == 0)
 				{
 					this.pb14.Visible = false;
 					this.p1.Visible = true;
@@ -1313,14 +1313,14 @@ namespace Obritia.Obritia
 			// bar is about to turn on, so the mapping is the reverse of the one in frmMain_Load.
 			if (e.KeyCode == System.Windows.Forms.Keys.Scroll)
 			{
-				if (frmMain.GetKeyState(145) == 0)
+				if (frmMain.GetKeyState(VK_SCROLL) == 0)
 				{
 					this.pb14.Visible = true;
 					this.p1.Visible = false;
 				}
 				else
 				{
-					if (frmMain.GetKeyState(145) == 1)
+					if (frmMain.GetKeyState(VK_SCROLL) == 1)
 					{
 						this.pb14.Visible = false;
 						this.p1.Visible = true;
@@ -2958,14 +2958,14 @@ namespace Obritia.Obritia
 		/// </summary>
 		private void check_Scroll()
 		{
-			if (frmMain.GetKeyState(145) == 0)
+			if (frmMain.GetKeyState(VK_SCROLL) == 0)
 			{
 				this.pb14.Visible = true;
 				this.p1.Visible = false;
 			}
 			else
 			{
-				if (frmMain.GetKeyState(145) == 1)
+				if (frmMain.GetKeyState(VK_SCROLL) == 1)
 				{
 					this.pb14.Visible = false;
 					this.p1.Visible = true;
