@@ -1176,7 +1176,7 @@ namespace Obritia.Obritia
 				using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
 				using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream()))
 				{
-					latestVersion = global::Microsoft.VisualBasic.Strings.Trim(streamReader.ReadToEnd());
+					latestVersion = Strings.Trim(streamReader.ReadToEnd());
 				}
 				if (new System.Version(latestVersion) > new System.Version(currentVersion))
 				{
